@@ -1,0 +1,30 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetNoRecoveryAlarmsByTTL", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
+    public class GetNoRecoveryAlarmsByTTLRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
+        public ESBCredentials ESBCredentials;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
+        public long ttl;
+        
+        public GetNoRecoveryAlarmsByTTLRequest() {
+        }
+        
+        public GetNoRecoveryAlarmsByTTLRequest(ESBCredentials ESBCredentials, long ttl) {
+            this.ESBCredentials = ESBCredentials;
+            this.ttl = ttl;
+        }
+    }
+
+}

@@ -1,0 +1,30 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetOAuthConsumerResources", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
+    public class GetOAuthConsumerResourcesRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
+        public ESBCredentials ESBCredentials;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
+        public string oauthkey;
+        
+        public GetOAuthConsumerResourcesRequest() {
+        }
+        
+        public GetOAuthConsumerResourcesRequest(ESBCredentials ESBCredentials, string oauthkey) {
+            this.ESBCredentials = ESBCredentials;
+            this.oauthkey = oauthkey;
+        }
+    }
+
+}

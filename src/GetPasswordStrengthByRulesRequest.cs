@@ -1,0 +1,41 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPasswordStrengthByRules", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
+    public class GetPasswordStrengthByRulesRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
+        public ESBCredentials ESBCredentials;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
+        public string password;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=1)]
+        public string username;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=2)]
+        public int minLength;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=3)]
+        public int numRulesToValidate;
+        
+        public GetPasswordStrengthByRulesRequest() {
+        }
+        
+        public GetPasswordStrengthByRulesRequest(ESBCredentials ESBCredentials, string password, string username, int minLength, int numRulesToValidate) {
+            this.ESBCredentials = ESBCredentials;
+            this.password = password;
+            this.username = username;
+            this.minLength = minLength;
+            this.numRulesToValidate = numRulesToValidate;
+        }
+    }
+}
