@@ -1,14 +1,14 @@
 namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     /// <summary>
     /// The wrapper name and namespace must match the service's AddAlias element exactly, or the
-    /// service will not recognise the message. The 1 suffix keeps this type apart from another
-    /// AddAliasRequest type.
+    /// service will not recognise the message. The SOAP 1.1 and SOAP 1.2 contracts both send
+    /// this one type.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     [global::System.ServiceModel.MessageContractAttribute(WrapperName="AddAlias", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
-    public class AddAliasRequest1 {
+    public class AddAliasRequest {
         
         /// <summary>
         /// The credentials go in a SOAP header, not in the body, so they sit outside the AddAlias
@@ -43,10 +43,10 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
         /// The parameterless constructor is needed so the serializer can create the object before
         /// filling its fields.
         /// </summary>
-        public AddAliasRequest1() {
+        public AddAliasRequest() {
         }
         
-        public AddAliasRequest1(
+        public AddAliasRequest(
                     ESBCredentials ESBCredentials, 
                     string userid, 
                     string useralias, 
@@ -68,7 +68,7 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     [global::System.ServiceModel.MessageContractAttribute(WrapperName="AddAliasResponse", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
-    public class AddAliasResponse1 {
+    public class AddAliasResponse {
         
         /// <summary>
         /// The single body member must be named AddAliasResult in this namespace to be picked out
@@ -77,10 +77,10 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
         [global::System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public WSResult AddAliasResult;
         
-        public AddAliasResponse1() {
+        public AddAliasResponse() {
         }
         
-        public AddAliasResponse1(WSResult AddAliasResult) {
+        public AddAliasResponse(WSResult AddAliasResult) {
             this.AddAliasResult = AddAliasResult;
         }
     }

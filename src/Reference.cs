@@ -5,13 +5,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimary", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimary", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetPrimaryRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string user;
 
         public GetPrimaryRequest() {
@@ -26,13 +26,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimaryByCookie", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimaryByCookie", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetPrimaryByCookieRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string cookie;
 
         public GetPrimaryByCookieRequest() {
@@ -47,13 +47,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimaryByGravatar", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimaryByGravatar", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetPrimaryByGravatarRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string gravatar;
 
         public GetPrimaryByGravatarRequest() {
@@ -68,13 +68,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimaryByNick", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimaryByNick", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetPrimaryByNickRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string nick;
 
         public GetPrimaryByNickRequest() {
@@ -89,16 +89,16 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimaryByType", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimaryByType", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetPrimaryByTypeRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string useralias;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=1)]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.authMethod type;
 
         public GetPrimaryByTypeRequest() {
@@ -114,13 +114,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimaryList", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrimaryList", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetPrimaryListRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string user;
 
         public GetPrimaryListRequest() {
@@ -135,13 +135,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrivateProfile", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPrivateProfile", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetPrivateProfileRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string userid;
 
         public GetPrivateProfileRequest() {
@@ -156,13 +156,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProfile", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProfile", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetProfileRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string userid;
 
         public GetProfileRequest() {
@@ -177,13 +177,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProfileByAlias", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetProfileByAlias", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetProfileByAliasRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string alias;
 
         public GetProfileByAliasRequest() {
@@ -198,13 +198,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPublicProfile", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPublicProfile", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetPublicProfileRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string userid;
 
         public GetPublicProfileRequest() {
@@ -219,13 +219,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPublicTemplate", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetPublicTemplate", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetPublicTemplateRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public int id;
 
         public GetPublicTemplateRequest() {
@@ -240,13 +240,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecoveryInfo", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecoveryInfo", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetRecoveryInfoRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string userid;
 
         public GetRecoveryInfoRequest() {
@@ -261,13 +261,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecoveryInfoToken", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecoveryInfoToken", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetRecoveryInfoTokenRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string token;
 
         public GetRecoveryInfoTokenRequest() {
@@ -282,13 +282,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecoveryInfoTokenByTTL", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecoveryInfoTokenByTTL", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetRecoveryInfoTokenByTTLRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public long ttl;
 
         public GetRecoveryInfoTokenByTTLRequest() {
@@ -303,16 +303,16 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecoveryInfoTokenByUserAndCode", WrapperNamespace="http://services.sso.example/Metadata/SSO", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecoveryInfoTokenByUserAndCode", WrapperNamespace="http://services.solrevia.pt/Metadata/SSO", IsWrapped=true)]
     public class GetRecoveryInfoTokenByUserAndCodeRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.sso.example/definitions")]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://services.solrevia.pt/definitions")]
         public Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso.ESBCredentials ESBCredentials;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=0)]
         public string userid;
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.sso.example/Metadata/SSO", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://services.solrevia.pt/Metadata/SSO", Order=1)]
         public string code;
 
         public GetRecoveryInfoTokenByUserAndCodeRequest() {

@@ -91,38 +91,38 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://services.solrevia.pt/Metadata/SSO/AddAlias", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        AddAliasResponse1 AddAlias(AddAliasRequest1 request);
+        AddAliasResponse AddAlias(AddAliasRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://services.solrevia.pt/Metadata/SSO/AddAlias", ReplyAction="*")]
-        System.Threading.Tasks.Task<AddAliasResponse1> AddAliasAsync(AddAliasRequest1 request);
+        System.Threading.Tasks.Task<AddAliasResponse> AddAliasAsync(AddAliasRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://services.solrevia.pt/Metadata/SSO/GetBasicProfile", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        GetBasicProfileResponse1 GetBasicProfile(GetBasicProfileRequest1 request);
+        GetBasicProfileResponse GetBasicProfile(GetBasicProfileRequest1 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://services.solrevia.pt/Metadata/SSO/GetBasicProfile", ReplyAction="*")]
-        System.Threading.Tasks.Task<GetBasicProfileResponse1> GetBasicProfileAsync(GetBasicProfileRequest1 request);
+        System.Threading.Tasks.Task<GetBasicProfileResponse> GetBasicProfileAsync(GetBasicProfileRequest1 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://services.solrevia.pt/Metadata/SSO/GetPrimaryByCookie", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        GetPrimaryByCookieResponse1 GetPrimaryByCookie(GetPrimaryByCookieRequest1 request);
+        GetPrimaryByCookieResponse GetPrimaryByCookie(GetPrimaryByCookieRequest1 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://services.solrevia.pt/Metadata/SSO/GetPrimaryByCookie", ReplyAction="*")]
-        System.Threading.Tasks.Task<GetPrimaryByCookieResponse1> GetPrimaryByCookieAsync(GetPrimaryByCookieRequest1 request);
+        System.Threading.Tasks.Task<GetPrimaryByCookieResponse> GetPrimaryByCookieAsync(GetPrimaryByCookieRequest1 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://services.solrevia.pt/Metadata/SSO/GetProfileByAlias", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        GetProfileByAliasResponse1 GetProfileByAlias(GetProfileByAliasRequest1 request);
+        GetProfileByAliasResponse GetProfileByAlias(GetProfileByAliasRequest1 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://services.solrevia.pt/Metadata/SSO/GetProfileByAlias", ReplyAction="*")]
-        System.Threading.Tasks.Task<GetProfileByAliasResponse1> GetProfileByAliasAsync(GetProfileByAliasRequest1 request);
+        System.Threading.Tasks.Task<GetProfileByAliasResponse> GetProfileByAliasAsync(GetProfileByAliasRequest1 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://services.solrevia.pt/Metadata/SSO/GetPublicProfile", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        GetPublicProfileResponse1 GetPublicProfile(GetPublicProfileRequest1 request);
+        GetPublicProfileResponse GetPublicProfile(GetPublicProfileRequest1 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://services.solrevia.pt/Metadata/SSO/GetPublicProfile", ReplyAction="*")]
-        System.Threading.Tasks.Task<GetPublicProfileResponse1> GetPublicProfileAsync(GetPublicProfileRequest1 request);
+        System.Threading.Tasks.Task<GetPublicProfileResponse> GetPublicProfileAsync(GetPublicProfileRequest1 request);
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -149,12 +149,12 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AddAliasResponse1 SSOSoap12Secure.AddAlias(AddAliasRequest1 request) {
+        AddAliasResponse SSOSoap12Secure.AddAlias(AddAliasRequest request) {
             return base.Channel.AddAlias(request);
         }
         
         public WSResult AddAlias(ESBCredentials ESBCredentials, string userid, string useralias, authMethod type, string password, passMethod passMethod, string friendlyName) {
-            AddAliasRequest1 inValue = new AddAliasRequest1();
+            AddAliasRequest inValue = new AddAliasRequest();
             inValue.ESBCredentials = ESBCredentials;
             inValue.userid = userid;
             inValue.useralias = useralias;
@@ -162,17 +162,17 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
             inValue.password = password;
             inValue.passMethod = passMethod;
             inValue.friendlyName = friendlyName;
-            AddAliasResponse1 retVal = ((pt.solrevia.services.sso.SSOSoap12Secure)(this)).AddAlias(inValue);
+            AddAliasResponse retVal = ((pt.solrevia.services.sso.SSOSoap12Secure)(this)).AddAlias(inValue);
             return retVal.AddAliasResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<AddAliasResponse1> SSOSoap12Secure.AddAliasAsync(AddAliasRequest1 request) {
+        System.Threading.Tasks.Task<AddAliasResponse> SSOSoap12Secure.AddAliasAsync(AddAliasRequest request) {
             return base.Channel.AddAliasAsync(request);
         }
         
-        public System.Threading.Tasks.Task<AddAliasResponse1> AddAliasAsync(ESBCredentials ESBCredentials, string userid, string useralias, authMethod type, string password, passMethod passMethod, string friendlyName) {
-            AddAliasRequest1 inValue = new AddAliasRequest1();
+        public System.Threading.Tasks.Task<AddAliasResponse> AddAliasAsync(ESBCredentials ESBCredentials, string userid, string useralias, authMethod type, string password, passMethod passMethod, string friendlyName) {
+            AddAliasRequest inValue = new AddAliasRequest();
             inValue.ESBCredentials = ESBCredentials;
             inValue.userid = userid;
             inValue.useralias = useralias;
@@ -184,7 +184,7 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetBasicProfileResponse1 SSOSoap12Secure.GetBasicProfile(GetBasicProfileRequest1 request) {
+        GetBasicProfileResponse SSOSoap12Secure.GetBasicProfile(GetBasicProfileRequest1 request) {
             return base.Channel.GetBasicProfile(request);
         }
         
@@ -192,16 +192,16 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
             GetBasicProfileRequest1 inValue = new GetBasicProfileRequest1();
             inValue.ESBCredentials = ESBCredentials;
             inValue.userid = userid;
-            GetBasicProfileResponse1 retVal = ((pt.solrevia.services.sso.SSOSoap12Secure)(this)).GetBasicProfile(inValue);
+            GetBasicProfileResponse retVal = ((pt.solrevia.services.sso.SSOSoap12Secure)(this)).GetBasicProfile(inValue);
             return retVal.GetBasicProfileResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<GetBasicProfileResponse1> SSOSoap12Secure.GetBasicProfileAsync(GetBasicProfileRequest1 request) {
+        System.Threading.Tasks.Task<GetBasicProfileResponse> SSOSoap12Secure.GetBasicProfileAsync(GetBasicProfileRequest1 request) {
             return base.Channel.GetBasicProfileAsync(request);
         }
         
-        public System.Threading.Tasks.Task<GetBasicProfileResponse1> GetBasicProfileAsync(ESBCredentials ESBCredentials, string userid) {
+        public System.Threading.Tasks.Task<GetBasicProfileResponse> GetBasicProfileAsync(ESBCredentials ESBCredentials, string userid) {
             GetBasicProfileRequest1 inValue = new GetBasicProfileRequest1();
             inValue.ESBCredentials = ESBCredentials;
             inValue.userid = userid;
@@ -209,7 +209,7 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetPrimaryByCookieResponse1 SSOSoap12Secure.GetPrimaryByCookie(GetPrimaryByCookieRequest1 request) {
+        GetPrimaryByCookieResponse SSOSoap12Secure.GetPrimaryByCookie(GetPrimaryByCookieRequest1 request) {
             return base.Channel.GetPrimaryByCookie(request);
         }
         
@@ -217,16 +217,16 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
             GetPrimaryByCookieRequest1 inValue = new GetPrimaryByCookieRequest1();
             inValue.ESBCredentials = ESBCredentials;
             inValue.cookie = cookie;
-            GetPrimaryByCookieResponse1 retVal = ((pt.solrevia.services.sso.SSOSoap12Secure)(this)).GetPrimaryByCookie(inValue);
+            GetPrimaryByCookieResponse retVal = ((pt.solrevia.services.sso.SSOSoap12Secure)(this)).GetPrimaryByCookie(inValue);
             return retVal.GetPrimaryByCookieResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<GetPrimaryByCookieResponse1> SSOSoap12Secure.GetPrimaryByCookieAsync(GetPrimaryByCookieRequest1 request) {
+        System.Threading.Tasks.Task<GetPrimaryByCookieResponse> SSOSoap12Secure.GetPrimaryByCookieAsync(GetPrimaryByCookieRequest1 request) {
             return base.Channel.GetPrimaryByCookieAsync(request);
         }
         
-        public System.Threading.Tasks.Task<GetPrimaryByCookieResponse1> GetPrimaryByCookieAsync(ESBCredentials ESBCredentials, string cookie) {
+        public System.Threading.Tasks.Task<GetPrimaryByCookieResponse> GetPrimaryByCookieAsync(ESBCredentials ESBCredentials, string cookie) {
             GetPrimaryByCookieRequest1 inValue = new GetPrimaryByCookieRequest1();
             inValue.ESBCredentials = ESBCredentials;
             inValue.cookie = cookie;
@@ -234,7 +234,7 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetProfileByAliasResponse1 SSOSoap12Secure.GetProfileByAlias(GetProfileByAliasRequest1 request) {
+        GetProfileByAliasResponse SSOSoap12Secure.GetProfileByAlias(GetProfileByAliasRequest1 request) {
             return base.Channel.GetProfileByAlias(request);
         }
         
@@ -242,16 +242,16 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
             GetProfileByAliasRequest1 inValue = new GetProfileByAliasRequest1();
             inValue.ESBCredentials = ESBCredentials;
             inValue.alias = alias;
-            GetProfileByAliasResponse1 retVal = ((pt.solrevia.services.sso.SSOSoap12Secure)(this)).GetProfileByAlias(inValue);
+            GetProfileByAliasResponse retVal = ((pt.solrevia.services.sso.SSOSoap12Secure)(this)).GetProfileByAlias(inValue);
             return retVal.GetProfileByAliasResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<GetProfileByAliasResponse1> SSOSoap12Secure.GetProfileByAliasAsync(GetProfileByAliasRequest1 request) {
+        System.Threading.Tasks.Task<GetProfileByAliasResponse> SSOSoap12Secure.GetProfileByAliasAsync(GetProfileByAliasRequest1 request) {
             return base.Channel.GetProfileByAliasAsync(request);
         }
         
-        public System.Threading.Tasks.Task<GetProfileByAliasResponse1> GetProfileByAliasAsync(ESBCredentials ESBCredentials, string alias) {
+        public System.Threading.Tasks.Task<GetProfileByAliasResponse> GetProfileByAliasAsync(ESBCredentials ESBCredentials, string alias) {
             GetProfileByAliasRequest1 inValue = new GetProfileByAliasRequest1();
             inValue.ESBCredentials = ESBCredentials;
             inValue.alias = alias;
@@ -259,7 +259,7 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetPublicProfileResponse1 SSOSoap12Secure.GetPublicProfile(GetPublicProfileRequest1 request) {
+        GetPublicProfileResponse SSOSoap12Secure.GetPublicProfile(GetPublicProfileRequest1 request) {
             return base.Channel.GetPublicProfile(request);
         }
         
@@ -267,16 +267,16 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
             GetPublicProfileRequest1 inValue = new GetPublicProfileRequest1();
             inValue.ESBCredentials = ESBCredentials;
             inValue.userid = userid;
-            GetPublicProfileResponse1 retVal = ((pt.solrevia.services.sso.SSOSoap12Secure)(this)).GetPublicProfile(inValue);
+            GetPublicProfileResponse retVal = ((pt.solrevia.services.sso.SSOSoap12Secure)(this)).GetPublicProfile(inValue);
             return retVal.GetPublicProfileResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<GetPublicProfileResponse1> SSOSoap12Secure.GetPublicProfileAsync(GetPublicProfileRequest1 request) {
+        System.Threading.Tasks.Task<GetPublicProfileResponse> SSOSoap12Secure.GetPublicProfileAsync(GetPublicProfileRequest1 request) {
             return base.Channel.GetPublicProfileAsync(request);
         }
         
-        public System.Threading.Tasks.Task<GetPublicProfileResponse1> GetPublicProfileAsync(ESBCredentials ESBCredentials, string userid) {
+        public System.Threading.Tasks.Task<GetPublicProfileResponse> GetPublicProfileAsync(ESBCredentials ESBCredentials, string userid) {
             GetPublicProfileRequest1 inValue = new GetPublicProfileRequest1();
             inValue.ESBCredentials = ESBCredentials;
             inValue.userid = userid;
