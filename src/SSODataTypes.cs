@@ -670,6 +670,7 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso
     [System.Xml.Serialization.XmlType(Namespace = "http://services.solrevia.pt/Metadata/SSO")]
     public enum multifactorMethod
     {
+        sms,
     }
 
     [System.Serializable]
@@ -677,6 +678,7 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso
     [System.Xml.Serialization.XmlType(Namespace = "http://services.solrevia.pt/Metadata/SSO")]
     public enum recoverMethod
     {
+        email,
     }
 
     [System.Serializable]
@@ -684,6 +686,7 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso
     [System.Xml.Serialization.XmlType(Namespace = "http://services.solrevia.pt/Metadata/SSO")]
     public enum recoveryType
     {
+        email,
     }
 
     [System.Serializable]
@@ -691,6 +694,7 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso
     [System.Xml.Serialization.XmlType(Namespace = "http://services.solrevia.pt/Metadata/SSO")]
     public enum recoveryState
     {
+        verified,
     }
 
     [System.Serializable]
@@ -698,5 +702,6 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso
     [System.Xml.Serialization.XmlType(Namespace = "http://services.solrevia.pt/Metadata/SSO")]
     public enum spamFormat
     {
+        email,
     }
 }
