@@ -26,13 +26,13 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.Example
             {
                 Console.WriteLine("SSO id {0}", ssoId);
                 LoginInformationResult logins = SSOHelper.GetLoginInformation(ssoId);
-                if (logins.Logins == null)
+                if (!logins.Success)
                 {
                     Console.WriteLine("  {0}", logins.Error);
                     continue;
                 }
 
-                foreach (LoginInformation login in logins.Logins)
+                foreach (LoginInformation login in logins.Logins!)
                 {
                     Console.WriteLine("  {0} ({1}) \"{2}\"{3}", login.Alias, login.AuthMethod, login.FriendlyName, login.IsSuspended ? " suspended" : "");
                 }

@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso;
 using Xunit;
 
@@ -126,8 +127,45 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2.Tests
 
             LoginInformationResult result = SSOHelper.GetLoginInformation("sso-empty");
 
+            Assert.False(result.Success);
             Assert.Equal("No information available for SSOID: 'sso-empty' - 'UnknownUser'", result.Error);
             Assert.Null(result.Logins);
+        }
+
+        [Fact]
+        public void RepeatedLookUps_LeaveOneCertificateCallback()
+        {
+            using StandIn service = new();
+
+            SSOHelper.GetLoginInformation("sso-1");
+            SSOHelper.GetSingleSingOnInformation("maria@example.pt");
+            SSOHelper.GetLoginInformation("sso-1");
+
+            Assert.Single(ServicePointManager.ServerCertificateValidationCallback.GetInvocationList());
+        }
+
+        [Fact]
+        public void LookUpsWithTheBypassSetting_EnableNoWeakProtocols()
+        {
+            using StandIn service = new();
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bypass.config");
+            File.WriteAllText(config, File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Replace("\"SSO.BypassCertificate\" value=\"\"", "\"SSO.BypassCertificate\" value=\"true\""));
+            AppDomain domain = AppDomain.CreateDomain("bypass", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                domain.DoCallBack(() =>
+                {
+                    AppDomain.CurrentDomain.SetData("found", SSOHelper.GetLoginInformation("sso-1").Success && SSOHelper.GetSingleSingOnInformation("maria@example.pt").Success);
+                    AppDomain.CurrentDomain.SetData("protocols", ServicePointManager.SecurityProtocol);
+                });
+
+                Assert.True((bool)domain.GetData("found"));
+                Assert.Equal(SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13, (SecurityProtocolType)domain.GetData("protocols"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
         }
 
         [Fact]

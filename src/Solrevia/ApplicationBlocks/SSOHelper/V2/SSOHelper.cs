@@ -50,11 +50,11 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2
             {
                 if (string.IsNullOrWhiteSpace(System.Configuration.ConfigurationManager.AppSettings["SSO.BypassCertificate"]))
                 { 
-                    System.Net.ServicePointManager.ServerCertificateValidationCallback += (sender, cert, chain, sslPolicyErrors) => { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None; };
+                    System.Net.ServicePointManager.ServerCertificateValidationCallback = (sender, cert, chain, sslPolicyErrors) => { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None; };
                 }
                 else
                 { 
-                    System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls13 | System.Net.SecurityProtocolType.Tls12 | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Ssl3;
+                    System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls13 | System.Net.SecurityProtocolType.Tls12;
                 }
 
                 using pt.solrevia.services.sso.SSOSoapSecureClient client = new();
@@ -70,6 +70,7 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2
 
                 if (loginsResult.result.Length == 0)
                 {
+                    response.Success = false;
                     response.Error = $@"No information available for SSOID: '{ssoId}' - '{Enum.GetName(typeof(pt.solrevia.services.sso.error), pt.solrevia.services.sso.error.UnknownUser)}'";
                     return response;
                 }
@@ -90,6 +91,7 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2
             }
             catch (Exception ex)
             {
+                response.Success = false;
                 response.Error = string.Format(".:Error getting login information for SSOID '{0}':. ERR[{1}]", ssoId, ex);
 
                 return response;
@@ -112,11 +114,11 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2
             {
                 if (string.IsNullOrWhiteSpace(System.Configuration.ConfigurationManager.AppSettings["SSO.BypassCertificate"]))
                 {
-                    System.Net.ServicePointManager.ServerCertificateValidationCallback += (sender, cert, chain, sslPolicyErrors) => { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None; };
+                    System.Net.ServicePointManager.ServerCertificateValidationCallback = (sender, cert, chain, sslPolicyErrors) => { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None; };
                 }
                 else
                 {
-                    System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls13 | System.Net.SecurityProtocolType.Tls12 | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Ssl3;
+                    System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls13 | System.Net.SecurityProtocolType.Tls12;
                 }
 
                 using pt.solrevia.services.sso.SSOSoapSecureClient client = new();
