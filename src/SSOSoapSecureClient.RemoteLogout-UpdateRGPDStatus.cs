@@ -1,5 +1,3 @@
-using Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso;
-
 namespace Solrevia.ApplicationBlocks.SSOHelper.V2.pt.solrevia.services.sso {
     public partial class SSOSoapSecureClient : System.ServiceModel.ClientBase<SSOSoapSecure>, SSOSoapSecure {
         

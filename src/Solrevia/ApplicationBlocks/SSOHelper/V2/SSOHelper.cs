@@ -124,18 +124,18 @@ namespace Solrevia.ApplicationBlocks.SSOHelper.V2
                 using pt.solrevia.services.sso.SSOSoapSecureClient client = new();
 
                 var cred = new pt.solrevia.services.sso.ESBCredentials() { ESBUsername = System.Configuration.ConfigurationManager.AppSettings["SSO.ESBUsername"], ESBPassword = System.Configuration.ConfigurationManager.AppSettings["SSO.ESBPassword"] };
-                var ssoId = client.GetPrimaryList(cred, email);
-                response.Success = ssoId.success;
+                var ssoIdsResult = client.GetPrimaryList(cred, email);
+                response.Success = ssoIdsResult.success;
 
                 if (!response.Success)
                 {
-                    response.Error = $@"No information available for email: '{email}'. System responded with: '{Enum.GetName(typeof(pt.solrevia.services.sso.error), ssoId.error)}'";
+                    response.Error = $@"No information available for email: '{email}'. System responded with: '{Enum.GetName(typeof(pt.solrevia.services.sso.error), ssoIdsResult.error)}'";
                     return response;
                 }
 
-                if (ssoId.success)
+                if (ssoIdsResult.success)
                 {
-                    response.SsoIds = ssoId.result;
+                    response.SsoIds = ssoIdsResult.result;
                 }
             }
             catch (Exception ex)
